@@ -4,17 +4,17 @@ namespace FenteBex
 {
     public class App : System.Windows.Application
     {
-        [System.STAThread]
+        [STAThread]
         public static void Main()
         {
-            FenteBex.App app = new FenteBex.App();
+            App app = new App();
             app.InitializeComponent();
             app.Run();
         }
 
         public void InitializeComponent()
         {
-            base.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
+            base.StartupUri = new Uri("MainWindow.xaml", UriKind.Relative);
         }
     }
 }
